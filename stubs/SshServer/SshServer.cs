@@ -4,7 +4,6 @@
 // provider that the interop library names, as the .NET runtime does for the real component.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using welnoTra;
