@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ScpServerTray.Properties;
-using SolarWinds.Sftp.Shared;
 
 namespace ScpServerTray
 {
@@ -11,7 +10,7 @@ namespace ScpServerTray
     /// </summary>
     internal sealed class TrayForm : Form
     {
-        private readonly IScpServerLogger logger = new LoggerWrap<TrayForm>();
+        private readonly LoggerWrap<TrayForm> logger = new LoggerWrap<TrayForm>();
         private readonly NotifyIcon trayIcon = new NotifyIcon();
         private readonly CheckBox startAtLogin = new CheckBox();
         private readonly CheckBox closeMinimizes = new CheckBox();
