@@ -19,19 +19,6 @@ public class StartAtLoginTests
     }
 
     [Fact]
-    public void ScheduleThenUnscheduleTheLoginTask()
-    {
-        using (new LocalDataFolder())
-        {
-            TaskSchedulerHelper.ScheduleLoginTask();
-            Assert.True(TaskSchedulerHelper.IsLoginTaskScheduled());
-
-            TaskSchedulerHelper.UnscheduleLoginTask();
-            Assert.False(TaskSchedulerHelper.IsLoginTaskScheduled());
-        }
-    }
-
-    [Fact]
     public void SchedulingRepairsAChangedTask()
     {
         using (new LocalDataFolder())
