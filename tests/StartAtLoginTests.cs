@@ -30,6 +30,9 @@ public class StartAtLoginTests
             changed.Actions.Create(_TASK_ACTION_TYPE.TASK_ACTION_EXEC).Id = "another action";
             ((ILogonTrigger)changed.Triggers[1]).Delay = "PT1M";
             changed.Triggers.Create(_TASK_TRIGGER_TYPE2.TASK_TRIGGER_LOGON).Id = "another trigger";
+            // Actions and triggers added by hand in the Task Scheduler carry no Id.
+            changed.Actions.Create(_TASK_ACTION_TYPE.TASK_ACTION_EXEC);
+            changed.Triggers.Create(_TASK_TRIGGER_TYPE2.TASK_TRIGGER_LOGON);
             folder.RegisterTask(task.Name, changed.XmlText, (int)_TASK_CREATION.TASK_CREATE_OR_UPDATE, null, null, _TASK_LOGON_TYPE.TASK_LOGON_INTERACTIVE_TOKEN, null);
             Assert.False(TaskSchedulerHelper.IsLoginTaskScheduled());
 

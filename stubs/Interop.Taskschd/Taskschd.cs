@@ -219,9 +219,9 @@ namespace Interop.Taskschd
                 return new XElement("Task",
                     new XElement("RunLevel", (int)principal.RunLevel),
                     new XElement("Actions", actions.Cast<ExecAction>().Select(a =>
-                        new XElement("Exec", new XAttribute("Id", a.Id ?? ""), new XElement("Path", a.Path ?? ""), new XElement("WorkingDirectory", a.WorkingDirectory ?? "")))),
+                        new XElement("Exec", a.Id == null ? null : new XAttribute("Id", a.Id), new XElement("Path", a.Path ?? ""), new XElement("WorkingDirectory", a.WorkingDirectory ?? "")))),
                     new XElement("Triggers", triggers.Cast<LogonTrigger>().Select(t =>
-                        new XElement("Logon", new XAttribute("Id", t.Id ?? ""), new XElement("UserId", t.UserId ?? ""), new XElement("Delay", t.Delay ?? ""))))).ToString();
+                        new XElement("Logon", t.Id == null ? null : new XAttribute("Id", t.Id), new XElement("UserId", t.UserId ?? ""), new XElement("Delay", t.Delay ?? ""))))).ToString();
             }
         }
 

@@ -58,7 +58,7 @@ namespace ScpServerTray {
 					System.Collections.Generic.List<Int32> badActions = new System.Collections.Generic.List<Int32>();
 					Int32 i = 1;
 					foreach (IAction a in def.Actions) {
-						if (a.Id.Equals(EXEC_ACTION_ID) && a.Type == _TASK_ACTION_TYPE.TASK_ACTION_EXEC) {
+						if (EXEC_ACTION_ID.Equals(a.Id) && a.Type == _TASK_ACTION_TYPE.TASK_ACTION_EXEC) {
 							action = a as IExecAction;
 						} else {
 							badActions.Add(i);
@@ -86,7 +86,7 @@ namespace ScpServerTray {
 					System.Collections.Generic.List<Int32> badTriggers = new System.Collections.Generic.List<Int32>();
 					Int32 i = 1;
 					foreach (ITrigger t in def.Triggers) {
-						if (t.Id.Equals(TRIGGER_ID) && t.Type == _TASK_TRIGGER_TYPE2.TASK_TRIGGER_LOGON) {
+						if (TRIGGER_ID.Equals(t.Id) && t.Type == _TASK_TRIGGER_TYPE2.TASK_TRIGGER_LOGON) {
 							trigger = t as ILogonTrigger;
 						} else {
 							badTriggers.Add(i);
